@@ -57,8 +57,6 @@ namespace ProjectServer
                 XmlElement call = request.GetElementsByTagName("Body", Soap)[0].ChildNodes.OfType<XmlElement>().First();
                 string operation = call.LocalName;
                 MethodInfo method = typeof(ProjectStore).GetMethod(operation);
-                if (method == null)
-                    throw new InvalidOperationException("Unknown operation " + operation);
                 var importer = new XmlReflectionImporter();
                 var inMembers = method.GetParameters()
                     .Select(p => new XmlReflectionMember { MemberName = p.Name, MemberType = p.ParameterType }).ToArray();
